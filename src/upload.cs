@@ -1,0 +1,130 @@
+using OrderQuerytool;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+
+namespace OrderQuerytool
+{
+    public partial class upload : System.Windows.Forms.Form
+    {
+        private string file = Directory.GetCurrentDirectory() + "\\updater.exe";
+        System.Data.SqlClient.SqlConnection con;
+        System.Data.SqlClient.SqlDataReader dtReader;
+        string softwareVersion = null;
+        string Databasename = "Order-management";
+
+        public upload()
+        {
+            InitializeComponent();
+        }
+
+        private void upload_Load(object sender, EventArgs e)
+        {
+            if (!File.Exists(file))
+            {
+                UpdatedataVersion();
+                MessageBox.Show("升级文件缺失！自动下载", "错误");
+            }
+            else
+            {
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(file);
+                MessageBox.Show(info.FileVersion);
+                softwareVersion = info.FileVersion;
+            }
+        }
+
+
+
+        /// <summary>
+        /// 检查更新
+        /// </summary>
+        /// 
+        private void Getupload_Click(object sender, EventArgs e)
+        {
+            UpdatedataVersion();
+            string path222 = Directory.GetCurrentDirectory() + "\\updater.exe";
+            Process.Start(path222);
+            Close();
+
+        }
+
+        public void UpdatedataVersion()
+        {
+            string Versioninfo = null;
+            string filepath = null;
+            WebClient client = new WebClient();
+            con = Sql_Database.Database.CreateConnection(Databasename);
+            try
+            {
+                con.Open();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("网络不通！", "Error");
+                return;
+            }
+            StringBuilder str = new StringBuilder("select * from softwareVersion  where name='updater.exe'");
+            System.Data.SqlClient.SqlDataAdapter dtAdapter = new System.Data.SqlClient.SqlDataAdapter(str.ToString(), con);
+            dtReader = dtAdapter.SelectCommand.ExecuteReader();
+
+            while (dtReader.Read())
+            {
+                Versioninfo = dtReader["Major"].ToString() + dtReader["Minor"].ToString() + dtReader["Build"].ToString() + dtReader["revision"].ToString();
+                filepath = dtReader["url"].ToString();
+            }
+            if (!File.Exists(file))
+            {
+                try
+                {
+                    client.DownloadFile(filepath, Directory.GetCurrentDirectory() + "\\updater.exe");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "网络不通！");
+                    Close();
+                }
+            }
+            else
+            {
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(file);
+                MessageBox.Show(info.FileVersion);
+                softwareVersion = info.FileVersion;
+                long ServerVersion, localVersion;
+
+                ServerVersion = long.Parse(Versioninfo);
+                string str11 = softwareVersion.Replace('.', ' ');
+                string[] result11 = str11.Split(' ');
+                str11 = "";
+                for (int i = 0; i < result11.Length; i++)
+                {
+                    str11 = str11.Insert(str11.Length, result11[i]);
+                }
+                localVersion = long.Parse(str11);
+                if (ServerVersion > localVersion)
+                {
+                    try
+                    {
+
+                        client.DownloadFile(filepath, Directory.GetCurrentDirectory() + "\\updater.exe");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "网络不通！");
+                        Close();
+                    }
+                }
+
+            }
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
