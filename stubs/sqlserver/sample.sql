@@ -1,0 +1,6 @@
+-- Sample orders for trying the program against the SQL Server stand-in (not real data).
+-- Dates are written as the editors' date pickers write them under LANG=C.UTF-8 (long date, invariant culture).
+INSERT INTO [Order_management] VALUES (1, 'C001', 'SO20260101', 'PO-7781', '陈刚', '3BY55A', '55寸 4K 液晶电视', 'UD55A', '1200', 'Monday, 05 January 2026', 'Friday, 20 February 2026', '欧洲', '李明', '已提交', 'V1.02', '', '394', '22', '2816', '67', '395633733', '273910784', '31759', 'EU', '192', '192', '192', '192', '160', '128', '172', '172', '192');
+INSERT INTO [Order_management] VALUES (2, 'C001', 'SO20260102', 'PO-7782', '刘洋', '3BY43B', '43寸 FHD 液晶电视', 'FD43B', '800', 'Monday, 12 January 2026', 'Sunday, 01 March 2026', '中东', '李明', '未提交', 'V1.00', '加急', '394', '22', '2816', '67', '327476293', '273910784', '55919', 'ME', '192', '192', '192', '192', '160', '128', '172', '172', '192');
+INSERT INTO [Order_management] VALUES (3, 'C002', 'SO20260103', 'PO-9001', '赵磊', '3BY65C', '65寸 4K 液晶电视', 'UD65C', '500', 'Tuesday, 03 February 2026', 'Sunday, 15 March 2026', '北美', '李明', '已提交', 'V2.01', '', '394', '22', '2816', '67', '327476293', '273714176', '55653', 'NA', '192', '192', '192', '192', '160', '128', '172', '172', '192');
+INSERT INTO [softwareVersion] VALUES ('updater.exe', 1, 0, 0, 1, 'http://127.0.0.1:8000/updater.exe');
