@@ -89,6 +89,7 @@ namespace OrderQuerytool
             this.CoolRedGain = new System.Windows.Forms.TextBox();
             this.WarmRedGain = new System.Windows.Forms.TextBox();
             this.MediumRedGain = new System.Windows.Forms.TextBox();
+            this.btnSavedata = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // Model_Name
@@ -603,11 +604,22 @@ namespace OrderQuerytool
             this.MediumRedGain.TabIndex = 151;
             this.MediumRedGain.Text = "192";
             // 
+            // btnSavedata
+            // 
+            this.btnSavedata.Location = new System.Drawing.Point(588, 380);
+            this.btnSavedata.Name = "btnSavedata";
+            this.btnSavedata.Size = new System.Drawing.Size(75, 23);
+            this.btnSavedata.TabIndex = 166;
+            this.btnSavedata.Text = "修改并保存";
+            this.btnSavedata.UseVisualStyleBackColor = true;
+            this.btnSavedata.Click += new System.EventHandler(this.btnSavedata_Click);
+            // 
             // Displayinformation
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(743, 433);
+            this.Controls.Add(this.btnSavedata);
             this.Controls.Add(this.label23);
             this.Controls.Add(this.label24);
             this.Controls.Add(this.label25);
@@ -739,5 +751,6 @@ namespace OrderQuerytool
         public System.Windows.Forms.TextBox CoolRedGain;
         public System.Windows.Forms.TextBox WarmRedGain;
         public System.Windows.Forms.TextBox MediumRedGain;
+        private System.Windows.Forms.Button btnSavedata;
         }
     }
