@@ -106,7 +106,7 @@ class Handler(socketserver.BaseRequestHandler):
         text = data[struct.unpack_from("<I", data)[0]:].decode("utf-16-le")
         results = self.run(text, {})
         return b"".join(tokens + done(0xFD, 0x10 | (i < len(results) - 1), command, count)
-                        for i, (tokens, command, count) in enumerate(results))
+                        for i, (tokens, command, count) in enumerate(results)) or done(0xFD, 0, 0, 0)
 
     def rpc(self, data):
         pos = struct.unpack_from("<I", data)[0] + 4 + 2  # ALL_HEADERS, 0xFFFF and proc id 10 (sp_executesql), flags

@@ -25,6 +25,14 @@ namespace OrderQuerytool.Tests
             program.Ui(() => ProgramFixture.Find<Control>(form, box).Text = text);
         }
 
+        /// <summary>Presses the editor's 修改并保存 and checks that it says so and that the column holds the value.</summary>
+        void Save(Form form, int id, string column, string expected)
+        {
+            program.Click(form, "btnSavedata");
+            Assert.Equal(new[] { "|修改成功！" }, program.Messages);
+            Assert.Equal(expected, program.Stored(id, column));
+        }
+
         [Fact]
         public void Edit_loads_the_order_with_the_customer_code_read_only_saves_and_refreshes_the_main_window()
         {
@@ -35,9 +43,7 @@ namespace OrderQuerytool.Tests
             Assert.True(form.Customercodetext.ReadOnly);
 
             SetText(form, "Othertext", "改为海运");
-            program.Click(form, "btnSavedata");
-            Assert.Equal(new[] { "|修改成功！" }, program.Messages);
-            Assert.Equal("改为海运", program.Stored(4, "Other"));
+            Save(form, 4, "Other", "改为海运");
             DataTable shown = (DataTable)ProgramFixture.Find<DataGridView>(OrderQuerytool.Form, "dataGridView1").DataSource;
             Assert.Equal("改为海运", shown.Rows.Cast<DataRow>().Single(row => (int)row["ID"] == 4)["Other"]);
         }
@@ -61,9 +67,7 @@ namespace OrderQuerytool.Tests
             program.Ui(() => ProgramFixture.Find<ComboBox>(form, "KEY_Box").SelectedItem = "Joystick");
             Assert.Equal("64", form.Tool_option4.Text);
 
-            program.Click(form, "btnSavedata");
-            Assert.Equal(new[] { "|修改成功！" }, program.Messages);
-            Assert.Equal("64", program.Stored(5, "Tool_option4"));
+            Save(form, 5, "Tool_option4", "64");
             Assert.Equal("31759", program.Stored(5, "Tool_CRC"));
         }
 
@@ -76,9 +80,7 @@ namespace OrderQuerytool.Tests
                 new[] { form.MediumRedGain.Text, form.MediumGreenGain.Text, form.MediumBlueGain.Text, form.WarmRedGain.Text, form.WarmGreenGain.Text, form.WarmBlueGain.Text, form.CoolRedGain.Text, form.CoolGreenGain.Text, form.CoolBlueGain.Text });
 
             SetText(form, "WarmBlueGain", "130");
-            program.Click(form, "btnSavedata");
-            Assert.Equal(new[] { "|修改成功！" }, program.Messages);
-            Assert.Equal("130", program.Stored(6, "WarmBlueGain"));
+            Save(form, 6, "WarmBlueGain", "130");
         }
 
         [Fact]
@@ -92,9 +94,7 @@ namespace OrderQuerytool.Tests
             Assert.Equal("287", form.CoolBlueGain.Text);
 
             SetText(form, "Othertext", "加急发货");
-            program.Click(form, "btnSavedata");
-            Assert.Equal(new[] { "|修改成功！" }, program.Messages);
-            Assert.Equal("加急发货", program.Stored(7, "Other"));
+            Save(form, 7, "Other", "加急发货");
         }
 
         [Fact]

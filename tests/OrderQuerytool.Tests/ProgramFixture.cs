@@ -52,10 +52,7 @@ namespace OrderQuerytool.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
-            while (OrderQuerytool.Form == null || !OrderQuerytool.Form.IsHandleCreated)
-            {
-                Thread.Sleep(50);
-            }
+            Assert.True(SpinWait.SpinUntil(() => OrderQuerytool.Form != null && OrderQuerytool.Form.IsHandleCreated, 20000), "the main window did not open");
             Ui(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -80,17 +77,20 @@ namespace OrderQuerytool.Tests
         Process Python(string arguments, int listens)
         {
             Process process = Process.Start(new ProcessStartInfo("python3", arguments) { UseShellExecute = false });
-            for (int tries = 0; ; tries++)
+            Assert.True(SpinWait.SpinUntil(() => Listening(listens), 10000), "nothing listens on port " + listens);
+            return process;
+        }
+
+        static bool Listening(int port)
+        {
+            try
             {
-                try
-                {
-                    new TcpClient("127.0.0.1", listens).Close();
-                    return process;
-                }
-                catch (SocketException) when (tries < 200)
-                {
-                    Thread.Sleep(50);
-                }
+                new TcpClient("127.0.0.1", port).Close();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
             }
         }
 

@@ -50,11 +50,7 @@ namespace OrderQuerytool.Tests
             program.Ui(() => dialog = Application.OpenForms.OfType<upload>().Last());
             program.Click(dialog, "Getupload");
             Assert.True(File.GetLastWriteTime(local) > old);
-            for (int tries = 0; tries < 200 && !File.Exists(Path.Combine(folder, "updater.log")); tries++)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.True(File.Exists(Path.Combine(folder, "updater.log")));
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(folder, "updater.log")), 20000), "updater.exe did not run");
             Assert.True(dialog.IsDisposed);
         }
     }
