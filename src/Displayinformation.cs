@@ -109,6 +109,8 @@ namespace OrderQuerytool
                 CoolGreenGain.Text   = sdr["CoolGreenGain"].ToString();
                 CoolBlueGain.Text    = sdr["CoolBlueGain"].ToString();
 				}
+            sdr.Close();
+            conn.Close();
             }
         /// <summary>
         /// 保存修改
@@ -172,6 +174,7 @@ namespace OrderQuerytool
                 }
             catch (Exception ex)
                 {
+                conn.Close();
                 MessageBox.Show(ex.Message, "保存失败！");
                 }
             // The main query window is refreshed after both a successful and a failed save. It is

@@ -468,6 +468,8 @@ namespace OrderQuerytool
                 SWtext.Text = reader["SW"].ToString();
                 Othertext.Text = reader["Other"].ToString();
             }
+            reader.Close();
+            conn.Close();
 
             // This call comes after the fields are filled; moving it earlier would apply the
             // read-only options before the record's values are in place.
@@ -530,6 +532,7 @@ namespace OrderQuerytool
             }
             catch (Exception ex)
             {
+                conn.Close();
                 MessageBox.Show(ex.Message, "保存失败！");
             }
             // This runs on success and on failure alike, so the main query window is always

@@ -96,6 +96,8 @@ namespace OrderQuerytool
                
 
             }
+            datareader.Close();
+            myconn.Close();
         }
 
         private void btnSavedata_Click(object sender, EventArgs e)
@@ -149,6 +151,7 @@ namespace OrderQuerytool
             }
             catch (Exception err)
             {
+                myconn.Close();
                 MessageBox.Show(err.Message, "保存失败！");
             }
 

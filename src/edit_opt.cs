@@ -145,6 +145,8 @@ namespace OrderQuerytool
                     Area_Option.Text = reader["Area_Option"].ToString();
                     Model_Name.Text = reader["Model_Name"].ToString();
                 }
+                reader.Close();
+                conn.Close();
             }
         }
 
@@ -195,6 +197,7 @@ namespace OrderQuerytool
             }
             catch (Exception ex)
             {
+                conn.Close();
                 MessageBox.Show($"{ex.Message}", "保存失败！");
             }
             // This runs on success and on failure alike, so the main query view is refreshed

@@ -76,6 +76,8 @@ namespace OrderQuerytool
                 Versioninfo = dtReader["Major"].ToString() + dtReader["Minor"].ToString() + dtReader["Build"].ToString() + dtReader["revision"].ToString();
                 filepath = dtReader["url"].ToString();
             }
+            dtReader.Close();
+            con.Close();
             if (!File.Exists(file))
             {
                 try
