@@ -47,7 +47,10 @@ namespace OrderQuerytool
         {
             UpdatedataVersion();
             string path222 = Directory.GetCurrentDirectory() + "\\updater.exe";
-            Process.Start(path222);
+            if (File.Exists(path222))
+            {
+                Process.Start(path222);
+            }
             Close();
 
         }
@@ -73,7 +76,7 @@ namespace OrderQuerytool
 
             while (dtReader.Read())
             {
-                Versioninfo = dtReader["Major"].ToString() + dtReader["Minor"].ToString() + dtReader["Build"].ToString() + dtReader["revision"].ToString();
+                Versioninfo = dtReader["Major"].ToString() + "." + dtReader["Minor"].ToString() + "." + dtReader["Build"].ToString() + "." + dtReader["revision"].ToString();
                 filepath = dtReader["url"].ToString();
             }
             dtReader.Close();
@@ -95,17 +98,13 @@ namespace OrderQuerytool
                 FileVersionInfo info = FileVersionInfo.GetVersionInfo(file);
                 MessageBox.Show(info.FileVersion);
                 softwareVersion = info.FileVersion;
-                long ServerVersion, localVersion;
-
-                ServerVersion = long.Parse(Versioninfo);
-                string str11 = softwareVersion.Replace('.', ' ');
-                string[] result11 = str11.Split(' ');
-                str11 = "";
-                for (int i = 0; i < result11.Length; i++)
+                Version ServerVersion, localVersion;
+                if (Versioninfo == null)
                 {
-                    str11 = str11.Insert(str11.Length, result11[i]);
+                    return;
                 }
-                localVersion = long.Parse(str11);
+                ServerVersion = new Version(Versioninfo);
+                localVersion = new Version(softwareVersion);
                 if (ServerVersion > localVersion)
                 {
                     try

@@ -154,6 +154,16 @@ namespace OrderQuerytool.Tests
             }
         }
 
+        /// <summary>Runs one statement straight on the database.</summary>
+        public void Execute(string sql)
+        {
+            using (SqlConnection conn = Sql_Database.Database.CreateConnection("Order-management"))
+            {
+                conn.Open();
+                new SqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
         public void Dispose()
         {
             server.Kill();
