@@ -696,7 +696,7 @@ namespace OrderQuerytool
             this.Vby1LVDS.Name = "Vby1LVDS";
             this.Vby1LVDS.Size = new System.Drawing.Size(36, 16);
             this.Vby1LVDS.TabIndex = 127;
-            this.Vby1LVDS.Text = "4K";
+            this.Vby1LVDS.Text = "FHD/HD";
             this.Vby1LVDS.UseVisualStyleBackColor = true;
             this.Vby1LVDS.CheckedChanged += new System.EventHandler(this.Vby1LVDS_CheckedChanged);
             // 
