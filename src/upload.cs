@@ -46,10 +46,10 @@ namespace OrderQuerytool
         private void Getupload_Click(object sender, EventArgs e)
         {
             UpdatedataVersion();
-            string path222 = Directory.GetCurrentDirectory() + "\\updater.exe";
-            if (File.Exists(path222))
+            string updaterPath = Directory.GetCurrentDirectory() + "\\updater.exe";
+            if (File.Exists(updaterPath))
             {
-                Process.Start(path222);
+                Process.Start(updaterPath);
             }
             Close();
 
