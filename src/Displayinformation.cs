@@ -36,7 +36,6 @@ namespace OrderQuerytool
             // This replaces the title set in the constructor once the form loads.
             this.Text = "订单信息 " + SqlDataeditor;//窗口位置名
             SqlConnection conn = Sql_Database.Database.CreateConnection(Databasename);
-            conn = Sql_Database.Database.CreateConnection(Databasename);
             conn.Open();
             SqlDataReader sdr;
             StringBuilder sb = new StringBuilder("select * from Order_management");
@@ -120,7 +119,6 @@ namespace OrderQuerytool
         private void btnSavedata_Click(object sender, EventArgs e)
             {
             SqlConnection conn = Sql_Database.Database.CreateConnection(Databasename);//链接数据库
-            conn = Sql_Database.Database.CreateConnection(Databasename);
             try
                 {
                 conn.Open();

@@ -424,7 +424,6 @@ namespace OrderQuerytool
         {
             this.Text = "edit "+SqlDataeditor;
             SqlConnection conn = Database.CreateConnection(Databasename);
-            conn = Database.CreateConnection(Databasename);
             conn.Open();
             SqlDataReader reader;
 
@@ -480,7 +479,6 @@ namespace OrderQuerytool
         private void btnSavedata_Click(object sender, EventArgs e)
         {
             SqlConnection conn = Database.CreateConnection(Databasename);
-            conn = Database.CreateConnection(Databasename);
             try
             {
                 // A failed Open is reported as a network problem and the save is abandoned before

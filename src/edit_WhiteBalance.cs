@@ -56,9 +56,8 @@ namespace OrderQuerytool
 
         private void edit_Load(object sender, EventArgs e)
         {
-            SqlConnection myconn = Database.CreateConnection(Databasename);
             // 建立连接对象
-            myconn = Database.CreateConnection(Databasename);
+            SqlConnection myconn = Database.CreateConnection(Databasename);
             // 打开SQL连接
             myconn.Open();
             SqlDataReader datareader;
@@ -103,9 +102,8 @@ namespace OrderQuerytool
         private void btnSavedata_Click(object sender, EventArgs e)
         {
             //数据库连接
-            SqlConnection myconn = Database.CreateConnection(Databasename);
             // 建立连接对象
-            myconn = Database.CreateConnection(Databasename);
+            SqlConnection myconn = Database.CreateConnection(Databasename);
             
             try
             {

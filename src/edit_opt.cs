@@ -111,7 +111,6 @@ namespace OrderQuerytool
         {
             SqlConnection conn;
             conn = Database.CreateConnection(Databasename);
-            conn = Database.CreateConnection(Databasename);
             conn.Open();
             {
                 StringBuilder query = new StringBuilder($"select * from Order_management");
@@ -158,7 +157,6 @@ namespace OrderQuerytool
         private void btnSavedata_Click(object sender, EventArgs e)
         {
             SqlConnection conn;
-            conn = Database.CreateConnection(Databasename);
             conn = Database.CreateConnection(Databasename);
             try
             {
