@@ -113,7 +113,7 @@ namespace OrderQuerytool
             conn = Database.CreateConnection(Databasename);
             conn.Open();
             {
-                StringBuilder query = new StringBuilder($"select * from Order_management");
+                StringBuilder query = new StringBuilder("select * from Order_management");
                 List<string> queryWhere = new List<string>();
                 queryWhere.Add(" ID = @ID");
                 if (queryWhere.Count > 0)
@@ -121,7 +121,7 @@ namespace OrderQuerytool
                     String sel = String.Join(" or ", queryWhere.ToArray());
                     // The WHERE clause always holds the single parameterised ID condition, so the
                     // query returns at most the rows with that ID.
-                    query.Append($" where " + sel);
+                    query.Append(" where " + sel);
                 }
                 SqlDataAdapter Myda = new SqlDataAdapter(query.ToString(), conn);
                 Myda.SelectCommand.Parameters.AddWithValue("@ID", SqlDataeditor ?? "");
@@ -196,7 +196,7 @@ namespace OrderQuerytool
             catch (Exception ex)
             {
                 conn.Close();
-                MessageBox.Show($"{ex.Message}", "保存失败！");
+                MessageBox.Show(ex.Message, "保存失败！");
             }
             // This runs on success and on failure alike, so the main query view is refreshed
             // either way.
